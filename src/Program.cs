@@ -54,7 +54,7 @@ namespace Quick_Sort
             Sort qs = new Sort();         
             qs.QuickSort(A, p, r);       
             Console.WriteLine();     
-            for (int i = 0; i < 7; i++)  Console.Write(" {0}", A[i]);      
+            for (int i = 0; i < A.Length; i++)  Console.Write(" {0}", A[i]);      
             Console.ReadLine();  
         } 
     }
