@@ -12,23 +12,23 @@ namespace Quick_Sort
         {      
             if (p < r)       
             {          
-                int d = Partition(A, p, r);          
-                // The pivot at d is already in its final place, so both halves leave it out.
-                QuickSort(A, p, d - 1);          
-                QuickSort(A, d + 1, r);        
+                int pivotIndex = Partition(A, p, r);          
+                // The pivot at pivotIndex is already in its final place, so both halves leave it out.
+                QuickSort(A, p, pivotIndex - 1);          
+                QuickSort(A, pivotIndex + 1, r);        
             }    
         }    
         public int Partition(int[] A, int p, int r)    
         {      
-            int d = A[r];       
+            int pivot = A[r];       
             int c;       
             int i = p - 1;         
-            // Including j == r is harmless: A[r] < d is false, so the pivot never moves inside the
+            // Including j == r is harmless: A[r] < pivot is false, so the pivot never moves inside the
             // loop.
             for (int j = p; j <= r; j++)       
             {        
                 // Values equal to the pivot stay on its right.
-                if (A[j] < d)           
+                if (A[j] < pivot)           
                 {            
                     i++;             
                     c = A[i];             
